@@ -1,0 +1,52 @@
+using System.Windows.Forms;
+namespace RalleRa
+{
+    partial class ctlBaseControl
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this._controlHelp = new System.Windows.Forms.HelpProvider();
+            this.SuspendLayout();
+            // 
+            // _controlHelp
+            // 
+            this._controlHelp.HelpNamespace = "TD.chm";
+            // 
+            // ctlBaseControl
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this._controlHelp.SetHelpNavigator(this, System.Windows.Forms.HelpNavigator.Topic);
+            this.Name = "ctlBaseControl";
+            this._controlHelp.SetShowHelp(this, true);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+    }
+}
