@@ -12,13 +12,14 @@ namespace Tests
 	[Collection("Program")]
 	public class RmdTests
 	{
-		/// <summary>A participant of this age today, no beneficiary, 6% a year, payments from now.</summary>
-		static CalcRMDvalues Client(int age, double balance, ReferenceData.LifeExpectancyCode table)
+		/// <summary>A participant born on that day, no beneficiary, 6% a year, payments from now; the ages as the General Data screen sets them.</summary>
+		static CalcRMDvalues Client(DateTime birth, double balance, ReferenceData.LifeExpectancyCode table)
 		{
 			CalcRMDvalues v = Globals.Client.RMDvalues;
 			v.Participant.Name = "Pat Sample";
-			v.Participant.BirthDate = DateTime.Today.AddYears(-age);
-			v.Participant.Age = v.Participant.RMDage = v.AgeToStartDistributions = age;
+			v.Participant.BirthDate = birth;
+			v.Participant.Age = v.AgeToStartDistributions = DateTimeCalc.Age(birth);
+			v.Participant.RMDage = DateTimeCalc.RmdAge(birth);
 			v.AccountValue = balance; v.RateForPeriod1RPassets = 6; v.RateForAmortizedPayouts = v.RateForAnnuityPayouts = 5;
 			v.IncomePeriod1 = 40000; v.LifeExpectancyChoice = table;
 			return v;
@@ -32,10 +33,15 @@ namespace Tests
 				form.Show();
 				foreach (double balance in new[] { 500000.0, 400000.0 })
 				{
-					Client(75, balance, ReferenceData.LifeExpectancyCode.UniformLifeTable);
+					// Turns 75 on 31 December of this year: age 74 now (but on that day), RMD age 75.
+					Client(new DateTime(DateTime.Today.Year - 75, 12, 31), balance, ReferenceData.LifeExpectancyCode.UniformLifeTable);
 					Document doc = Reports.Run(form, ReportSpec.eReportType.RMD);
-					double rmd = balance / 24.6;                 // Uniform Lifetime Table, age 75
-					Assert.Equal(rmd, Globals.RMDresults.MinimumDistributionsRMD.MinimumDistributionTableValues[0].AnnualDistribution, 6);
+					double rmd = balance / 24.6;                 // Uniform Lifetime Table at the RMD age, 75
+					var years = Globals.RMDresults.MinimumDistributionsRMD.MinimumDistributionTableValues;
+					Assert.Equal(75, years[0].RMDage);
+					Assert.Equal(24.6, years[0].LifeExp, 6);
+					Assert.Equal(23.7, years[1].LifeExp, 6);     // age 76 the next year
+					Assert.Equal(rmd, years[0].AnnualDistribution, 6);
 					Assert.Contains(rmd.ToString("#,##0"), Reports.Text(doc));
 				}
 				form.Close();
@@ -50,7 +56,7 @@ namespace Tests
 				form.Show();
 				foreach (double balance in new[] { 400000.0, 250000.0 })
 				{
-					Client(50, balance, ReferenceData.LifeExpectancyCode.SingleLifeTable);
+					Client(DateTime.Today.AddYears(-50), balance, ReferenceData.LifeExpectancyCode.SingleLifeTable);
 					Document doc = Reports.Run(form, ReportSpec.eReportType.w72t);
 					double payment = balance * 0.05 / (1 - Math.Pow(1.05, -36.2));   // PMT at 5% over 36.2 years (age 50)
 					Assert.Equal(payment, Globals.RMDresults.PaymentOptions.AmortAnnualDistribution, 6);
@@ -69,7 +75,7 @@ namespace Tests
 			using (frmMain form = new frmMain())
 			{
 				form.Show();
-				Client(55, 600000, ReferenceData.LifeExpectancyCode.SingleLifeTable);
+				Client(DateTime.Today.AddYears(-55), 600000, ReferenceData.LifeExpectancyCode.SingleLifeTable);
 				form.ShowScreen("RMD / 72(t) General Data");
 				((NumericTextBox)form.Controls.Find("txtTargetPayoutAmount", true)[0]).SetValue(1500);
 				string shown = "";
@@ -91,6 +97,7 @@ namespace Tests
 				Document doc = Reports.Run(form, ReportSpec.eReportType.w72spinoff);
 				string all = Reports.Text(doc);
 				Assert.Contains("$1,500 per month", all);
+				Assert.Contains("Rate of Return\n6.00%", all);
 				Assert.Contains(r.SpinoffAmortizedDistribution.ToString("C0"), all);
 				Globals.Client.FileModified = false;     // the screen edits are not to be saved
 				form.Close();

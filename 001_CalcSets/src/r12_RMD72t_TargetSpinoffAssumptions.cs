@@ -7,7 +7,7 @@ using CalcSets;
 namespace CalcSets
 {
 	/// <summary>
-	/// Assumptions page of the report: shows the client's name, age, account balance, target payout
+	/// Assumptions page of the report: shows the client's name, age, account balance, rate of return, target payout
 	/// and withdrawal frequency, all read from Globals.Client when the report starts.
 	/// </summary>
 	public class r12_RMD72t_TargetSpinoffAssumptions : DataDynamics.ActiveReports.ActiveReport
@@ -64,6 +64,8 @@ namespace CalcSets
 			// "C0" is currency with no decimals in the current culture, so 250000.6 prints as
 			// "$250,001" under en-US.
 			txtCurrentIRAbalance.Text = rmd.AccountValue.ToString("C0");
+			// The period-1 rate on the plan assets, which the spinoff figures discount by.
+			txtRateOfReturn.Text = rmd.RateForPeriod1RPassets.ToString("0.00") + "%";
 			txtPayoutAmount.Text = rmd.TargetPayoutAmount.ToString("C0");
 			// The payout amount has no unit of its own; this label is the only thing telling the
 			// reader whether it is per month or per year.
