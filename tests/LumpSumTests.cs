@@ -39,7 +39,10 @@ namespace Tests
 					// Rolled over untaxed, a year at 6% until the income age 65.
 					double capital = amount * 1.06;
 					Assert.Equal(capital.ToString("C0"), r.DistributionIllustration.ValueAtAge60.IRARollover);
-					Assert.Equal(capital, ira.CapitalAccount, 6);
+					// Each table opens with the account at the distribution: the whole amount rolled
+					// over, or what is left to invest after the distribution's taxes.
+					Assert.Equal(amount, ira.CapitalAccount, 6);
+					Assert.Equal(r.DistributionIllustration.AvailableToInvestAfterTax.NoSpecialTaxTreatment, r.FullyTaxableAmortizedLevelPayout.CapitalAccount.ToString("C0"));
 					// The level payout is the annuity that spends the capital at 6% by the payable-until age.
 					int n = (int)r.Assumptions.LevelIncomePayableUntilAge - 65;
 					double pmt = capital * 0.06 / (1 - Math.Pow(1.06, -n));
