@@ -399,8 +399,9 @@ namespace CalcSets
                 MemoryStream s = new MemoryStream();
                 chart.SaveAsImage(s, Dundas.Charting.WinControl.ChartImageFormat.Png);
                 // A Bitmap built from a stream normally needs that stream for its whole lifetime.
-                // Closing the stream here relies on the image already being fully decoded.
-                bm = new System.Drawing.Bitmap(s);
+                // The returned Bitmap is a copy, so closing the stream here does not affect it.
+                using (System.Drawing.Bitmap tmp = new System.Drawing.Bitmap(s))
+                    bm = new System.Drawing.Bitmap(tmp);
                 s.Close();
             }
             catch (Exception Ex)
