@@ -83,6 +83,7 @@ namespace CalcSets
         public bool BindAndCalculate(ClientData Client)
         {
             bool OK = true;
+            bool Locked = false;
 
             try
             {
@@ -120,6 +121,7 @@ namespace CalcSets
                 // lock this beeyatch down
 
                 LSVPWorkBook.GetLock();
+                Locked = true;
 
                 CalcLSVPvalues PValues = Client.LSVPvalues;
 
@@ -331,7 +333,10 @@ namespace CalcSets
             }
             finally
             {
-                LSVPWorkBook.ReleaseLock();
+                if (Locked)
+                {
+                    LSVPWorkBook.ReleaseLock();
+                }
             }
 
             return OK;
