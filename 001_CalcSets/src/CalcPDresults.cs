@@ -517,6 +517,7 @@ namespace CalcSets
         public bool BindAndCalculate(ClientData Client)
         {
             bool ret = true;
+            bool locked = false;
             try
             {
                 // Both workbooks are opened once and kept for later calls. The open order matters:
@@ -542,6 +543,7 @@ namespace CalcSets
                 // no other thread can change inputs or read half-updated results. The finally
                 // block releases it on both success and failure.
                 PDWorkBook.GetLock();
+                locked = true;
 
                 // Populate Tables values
                 CalcBook.SetCellString(TablesSheet, "E8", Client.Person1.FirstName);
@@ -804,7 +806,10 @@ namespace CalcSets
 
             finally
             {
-                PDWorkBook.ReleaseLock();
+                if (locked)
+                {
+                    PDWorkBook.ReleaseLock();
+                }
             }
             return ret;
         }
