@@ -226,6 +226,7 @@ namespace CalcSets {
                 // The defaults below apply to rows from NewLumpSumDistCalcRow or NewRow whose
                 // fields are never set. Without them those fields would hold DBNull. The years,
                 // amounts and most rates start at zero and the flags start at false.
+                this.columnFirstYearOfDistribution.DefaultValue = 0;
                 this.columnIndiv1DistributionAge.DefaultValue = 0;
                 this.columnBeneficiaryDistributionAge.Namespace = "";
                 this.columnBeneficiaryDistributionAge.DefaultValue = 0;
