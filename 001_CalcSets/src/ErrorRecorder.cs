@@ -90,16 +90,20 @@ namespace CalcSets
       }
 
       // Write event log message.
+      try
       {
         string sSource = "RalleRa";
-        // Creating an event source needs administrative rights; without them this call can throw
-        // out of LogError before the file log is written.
+        // Creating an event source needs administrative rights; without them this call can throw,
+        // and the failure is ignored so that the file log is still written.
         if (!EventLog.SourceExists(sSource))
         {
           EventLog.CreateEventSource(sSource, "");
         }
 
         EventLog.WriteEntry(sSource, message.ToString(), type);
+      }
+      catch
+      {
       }
 
       // write file to log folder.
