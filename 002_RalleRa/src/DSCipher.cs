@@ -66,9 +66,9 @@ namespace RalleRa
 
 
             }
-            catch 
+            catch (Exception ex)
             {
-
+                throw new CryptographicException("Failed to initialize cipher.", ex);
             }
         }
         #endregion
