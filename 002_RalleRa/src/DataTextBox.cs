@@ -97,6 +97,10 @@ namespace RalleRa
 
                     e.Handled = true;
                 }
+                else if (e.KeyChar == '\n')
+                {
+                    e.Handled = true;
+                }
             }
 
             base.OnKeyPress(e);
