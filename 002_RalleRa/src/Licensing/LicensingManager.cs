@@ -761,11 +761,12 @@ namespace RalleRa.Licensing
 
                 // A non-success status or a network failure throws here. It is logged and the
                 // method returns false, so only a reachable 200 OK counts as connected.
-                HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
-
-                if (webResponse.StatusCode == System.Net.HttpStatusCode.OK)
+                using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
                 {
-                    returnValue = true;
+                    if (webResponse.StatusCode == System.Net.HttpStatusCode.OK)
+                    {
+                        returnValue = true;
+                    }
                 }
             }
             catch (System.Exception ex)
