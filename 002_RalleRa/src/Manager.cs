@@ -222,6 +222,8 @@ namespace RalleRa
         public static bool WriteClientFile()
         {
             bool success = true;
+            bool wasNew = CalcSets.Globals.Client.FileIsNew;
+            bool wasModified = CalcSets.Globals.Client.FileModified;
 
             try
             {
@@ -248,6 +250,8 @@ namespace RalleRa
                 string str = ex.Message;
                 // Record the failure in the machine'sl Log
                 LogError(ex, "Manager::WriteClientFile", EventLogEntryType.Error);
+                CalcSets.Globals.Client.FileIsNew = wasNew;
+                CalcSets.Globals.Client.FileModified = wasModified;
                 success = false;
             }
 
@@ -346,6 +350,7 @@ namespace RalleRa
         public static bool ReadSilverFile(Form callingForm, string filename)
         {
             DateTime try_date;
+            int try_int;
             bool success = true;          // assume success
 
             try
@@ -546,7 +551,8 @@ namespace RalleRa
 
                                 if (table.Columns.Contains("Indiv2Age"))
                                 {
-                                    CalcSets.Globals.Client.Person2.Age = Int32.Parse(row["Indiv2Age"].ToString());
+                                    if (Int32.TryParse(row["Indiv2Age"].ToString(), out try_int))
+                                        CalcSets.Globals.Client.Person2.Age = try_int;
                                 }
 
                                 if (table.Columns.Contains("Indiv2Phone"))
@@ -560,7 +566,8 @@ namespace RalleRa
                                 }
                                 if (table.Columns.Contains("Indiv2GenderCode"))
                                 {
-                                    CalcSets.Globals.Client.Person2.GenderCode = Int32.Parse(row["Indiv2GenderCode"].ToString());
+                                    if (Int32.TryParse(row["Indiv2GenderCode"].ToString(), out try_int))
+                                        CalcSets.Globals.Client.Person2.GenderCode = try_int;
                                 }
                                 if (table.Columns.Contains("Indiv2Address"))
                                 {
