@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -268,6 +269,7 @@ namespace RalleRa
 				{
 					/* format the text and put it in the box */
 					base.Text = FormatString(value);
+					this._lastGoodValue = this.ToDecimal();
 
 					/* Keep the cursor in the same position relative to inserting text */
 					int newLen = this.TextLength;
@@ -511,11 +513,11 @@ namespace RalleRa
                 if (null != val && 0 < val.Length)
                 {
                     //
-                    // Remove the comma and anything else we know about. Don't
+                    // Remove the thousands separator and anything else we know about. Don't
                     // remove the decimals because somehow they need to stay.
                     //
 
-                    val = val.Replace(",", "");
+                    val = val.Replace(NumberFormatInfo.CurrentInfo.NumberGroupSeparator, "");
                     // Trim runs before the prefix and suffix are removed so the trailing space and
                     // left padding do not remain.
                     val = val.Trim();
@@ -672,9 +674,18 @@ namespace RalleRa
             try
             {
                 /* Remove formatting signs */
-                string text = this.Text.Replace("$", "");
+                string text = this.Text;
+                if (0 < this._suffix.Length)
+                {
+                    text = text.Replace(this._suffix, "");
+                }
+                if (0 < this._prefix.Length)
+                {
+                    text = text.Replace(this._prefix, "");
+                }
+                text = text.Replace("$", "");
                 text = text.Replace("%", "");
-                text = text.Replace(",", "");
+                text = text.Replace(NumberFormatInfo.CurrentInfo.NumberGroupSeparator, "");
                 /* If we have either (in pairs or a minus sign its negative */
                 if (0 <= text.IndexOf("(") && 0 < text.IndexOf(")") || 0 <= text.IndexOf("-")) 
                 {
