@@ -81,7 +81,7 @@ namespace RalleRa.Settings
 
 		#region  Private Methods
 		/// <summary>
-		/// The size mode comes from the stored configuration, not from the combo. Any exception is
+		/// The size mode comes from the combo selection. Any exception is
 		/// swallowed, which leaves the previous image in place.
 		/// </summary>
 		private void SetImage(System.Drawing.Image image)
@@ -89,7 +89,8 @@ namespace RalleRa.Settings
 
 			try
 			{
-				pbLogo.SizeMode = Globals.Configuration.ReportCustomization.PictureAlignment;
+				if (cboSizeMode.SelectedItem != null)
+					pbLogo.SizeMode = ((KeyValuePair<string, PictureBoxSizeMode>)cboSizeMode.SelectedItem).Value;
 				pbLogo.Image = image;
 			}
 			catch
