@@ -769,6 +769,7 @@ namespace RalleRa {
 			this.txtParticipantName.Size = new System.Drawing.Size(195, 20);
 			this.txtParticipantName.TabIndex = 0;
 			this.txtParticipantName.WordWrap = false;
+			this.txtParticipantName.TextChanged += new System.EventHandler(this.SetFileModified);
 			// 
 			// lblParticipant
 			// 
