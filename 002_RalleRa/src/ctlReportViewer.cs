@@ -414,7 +414,8 @@ namespace RalleRa
                                     break;
 									#endregion
 								default:
-									break;
+									MessageBox.Show(this, "Unsupported file type: " + System.IO.Path.GetExtension(sfd.FileName), "Export", MessageBoxButtons.OK, MessageBoxIcon.Error);
+									return;
 							}
 							
 							MessageBox.Show(this, "Report Exported Successfully", "Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -477,14 +478,20 @@ namespace RalleRa
 
                 // Print the current page:
                 // (documentend = false, showarnetprintdialog = true, showsystemprintdialog = false)
-                viewer1.Document.Print(false, true, false);
+                try
+                {
+                    viewer1.Document.Print(false, true, false);
+                }
+                finally
+                {
 
-                // Restore the original print settings:
-                viewer1.Document.Printer.PrinterSettings.FromPage = startPage;
-                viewer1.Document.Printer.PrinterSettings.ToPage = endPage;
-                viewer1.Document.Printer.PrinterSettings.PrintRange = printRange;
+                    // Restore the original print settings:
+                    viewer1.Document.Printer.PrinterSettings.FromPage = startPage;
+                    viewer1.Document.Printer.PrinterSettings.ToPage = endPage;
+                    viewer1.Document.Printer.PrinterSettings.PrintRange = printRange;
 
-                this.Cursor = Cursors.Default;
+                    this.Cursor = Cursors.Default;
+                }
 
 
             }
