@@ -657,6 +657,7 @@ namespace CalcSets
         public bool BindAndCalculate(ClientData Client) 
         {
             bool rval = true;
+            bool locked = false;
             
             try
             {
@@ -715,6 +716,7 @@ namespace CalcSets
                 // that no other user of the same workbook set can change inputs between these
                 // steps. It is released in the finally block.
                 RMDWorkBook.GetLock();
+                locked = true;
                 
                 CalcRMDvalues CalcRMD72TObj = Client.RMDvalues;
 
@@ -962,7 +964,10 @@ namespace CalcSets
             }
             finally
             {
-                RMDWorkBook.ReleaseLock();
+                if (locked)
+                {
+                    RMDWorkBook.ReleaseLock();
+                }
             }
 
             return rval;
