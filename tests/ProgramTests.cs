@@ -1,5 +1,8 @@
+using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using CalcSets;
 using RalleRa;
@@ -60,7 +63,39 @@ namespace Tests
 				Assert.False(opened);
 				Assert.Equal(2, prompts);
 				Assert.Equal("", Globals.Client.CoverName);
+
+				// A failed save leaves the client modified, so closing still offers to save it.
+				Globals.Client.FileModified = true;
+				bool saved = Dialogs.Answer(form, f => { f.Close(); return false; },
+					() => form.SaveClient(Path.Combine(path, "ProgramTests.client")));
+				Assert.False(saved);
+				Assert.True(Globals.Client.FileModified);
+				Globals.Client.FileModified = false;
 				form.Close();
+			}
+			File.Delete(path);
+		}
+
+		[Fact]
+		public void SilverSignalImport_OfASinglePerson_TakesTheContact()
+		{
+			string path = Path.Combine(Path.GetTempPath(), "ProgramTests.dsg");
+			string xml = "<Contacts><Contact><Indiv1FirstName>Pat</Indiv1FirstName><Indiv1Age>61</Indiv1Age>"
+				+ "<Indiv2FirstName></Indiv2FirstName><Indiv2Age></Indiv2Age><Indiv2GenderCode></Indiv2GenderCode></Contact></Contacts>";
+			using (MemoryStream ms = new MemoryStream())
+			{
+				using (GZipStream zip = new GZipStream(ms, CompressionMode.Compress, true))
+				{
+					byte[] data = Encoding.UTF8.GetBytes(xml);
+					zip.Write(data, 0, data.Length);
+				}
+				File.WriteAllText(path, new SilverCipher("SILVER_FILE_KEY_PLACEHOLDER").Encrypt(Convert.ToBase64String(ms.ToArray())));
+			}
+			using (frmMain form = new frmMain())
+			{
+				Assert.True(Manager.ReadSilverFile(form, path));
+				Assert.Equal("Pat", Globals.Client.Person1.FirstName);
+				Assert.Equal(61, Globals.Client.Person1.Age);
 			}
 			File.Delete(path);
 		}
