@@ -106,11 +106,11 @@ namespace CalcSets
         {
             byte[] xlsBuffer = null;
 
-            Assembly thisExe = System.Reflection.Assembly.GetExecutingAssembly();
+            Assembly thisAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 
             // GetManifestResourceStream returns null for an unknown name, so file.Length then
             // throws.
-            using (System.IO.Stream file = thisExe.GetManifestResourceStream("CalcSets." + XLSname))
+            using (System.IO.Stream file = thisAssembly.GetManifestResourceStream("CalcSets." + XLSname))
             {
                 xlsBuffer = new Byte[file.Length];
                 // One Read call is assumed to fill the whole buffer, and the stream length must

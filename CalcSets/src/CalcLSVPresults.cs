@@ -357,7 +357,7 @@ namespace CalcSets
             // truncating.
             theGraph.Size = new Size(System.Convert.ToInt32(SizeNeeded.Width * 100), System.Convert.ToInt32(SizeNeeded.Height * 100));
 
-            #region set up the "skinnyskin"
+            #region set up the border skin
 
             theGraph.BorderSkin.PageColor = System.Drawing.Color.AliceBlue;
             theGraph.SoftShadows = false;
@@ -400,13 +400,13 @@ namespace CalcSets
             #region set up the data series and add to the chart
 
             // initial seeuence values (10 yr)
-            Dundas.Charting.WinControl.Series seriesCash = new Series("10 years");
-            seriesCash.ChartType = SeriesChartType.Column;
-            seriesCash.Color = System.Drawing.Color.Blue;
-            seriesCash.XValueType = ChartValueTypes.String;
-            seriesCash.YValueType = ChartValueTypes.Double;
+            Dundas.Charting.WinControl.Series series10 = new Series("10 years");
+            series10.ChartType = SeriesChartType.Column;
+            series10.Color = System.Drawing.Color.Blue;
+            series10.XValueType = ChartValueTypes.String;
+            series10.YValueType = ChartValueTypes.Double;
 
-            theGraph.Series.Add(seriesCash);
+            theGraph.Series.Add(series10);
 
             // 25 yrs
             Dundas.Charting.WinControl.Series series25 = new Series("25 years");
@@ -436,9 +436,9 @@ namespace CalcSets
                 // load up the future values
 
                 // initial seeuence values (10 yr)
-                seriesCash.Points.AddXY("Lump Sum", this.TenYearBlock.TotalValue.Column1_LumpSum);
-                seriesCash.Points.AddXY("Single", this.TenYearBlock.TotalValue.Column2_Single);
-                seriesCash.Points.AddXY("Joint", this.TenYearBlock.TotalValue.Column3Joint);
+                series10.Points.AddXY("Lump Sum", this.TenYearBlock.TotalValue.Column1_LumpSum);
+                series10.Points.AddXY("Single", this.TenYearBlock.TotalValue.Column2_Single);
+                series10.Points.AddXY("Joint", this.TenYearBlock.TotalValue.Column3Joint);
 
                 // 25 yrs
                 series25.Points.AddXY("Lump Sum", this.TwentyFiveYearBlock.TotalValue.Column1_LumpSum);
@@ -456,9 +456,9 @@ namespace CalcSets
                 // load up the present values
 
                 // initial seeuence values (10 yr)
-                seriesCash.Points.AddXY("Lump Sum", this.TenYearBlock.PresentValue.Column1_LumpSum);
-                seriesCash.Points.AddXY("Single", this.TenYearBlock.PresentValue.Column2_Single);
-                seriesCash.Points.AddXY("Joint", this.TenYearBlock.PresentValue.Column3Joint);
+                series10.Points.AddXY("Lump Sum", this.TenYearBlock.PresentValue.Column1_LumpSum);
+                series10.Points.AddXY("Single", this.TenYearBlock.PresentValue.Column2_Single);
+                series10.Points.AddXY("Joint", this.TenYearBlock.PresentValue.Column3Joint);
 
                 // 25 yrs
                 series25.Points.AddXY("Lump Sum", this.TwentyFiveYearBlock.PresentValue.Column1_LumpSum);

@@ -310,23 +310,23 @@ namespace CalcSets {
 				// This walks down from row 197 with no fixed end. It stops at the first row whose
 				// age cell is 0 or at the first exception. A zero age in the middle of the table
 				// therefore cuts the list short, and rows added before an exception are kept.
-				bool fin = true;
+				bool moreRows = true;
 				int y = 197;
-				while (fin) {
+				while (moreRows) {
 					try {
-						CalcLumpSumResults.AnnualDistributionValues.AnnualDistributionAmounts liner = new AnnualDistributionValues.AnnualDistributionAmounts();
-						liner.Age = CalcBook.GetCellNumber(LumpSheet, "CM" + y.ToString());
-						if (liner.Age != 0) {
-							liner.Cash = CalcBook.GetCellNumber(LumpSheet, "CN" + y.ToString());
-							liner.IRA = CalcBook.GetCellNumber(LumpSheet, "CQ" + y.ToString());
-							liner.TenYearAvg = CalcBook.GetCellNumber(LumpSheet, "CP" + y.ToString());
-							AnnualDistributions.AVI.Add(liner);
+						CalcLumpSumResults.AnnualDistributionValues.AnnualDistributionAmounts amounts = new AnnualDistributionValues.AnnualDistributionAmounts();
+						amounts.Age = CalcBook.GetCellNumber(LumpSheet, "CM" + y.ToString());
+						if (amounts.Age != 0) {
+							amounts.Cash = CalcBook.GetCellNumber(LumpSheet, "CN" + y.ToString());
+							amounts.IRA = CalcBook.GetCellNumber(LumpSheet, "CQ" + y.ToString());
+							amounts.TenYearAvg = CalcBook.GetCellNumber(LumpSheet, "CP" + y.ToString());
+							AnnualDistributions.AVI.Add(amounts);
 							y++;
 						} else {
-							fin = false;
+							moreRows = false;
 						}
 					} catch {
-						fin = false;
+						moreRows = false;
 					}
 				}
 
@@ -526,10 +526,10 @@ namespace CalcSets {
 			/// chart. The caller owns the returned Chart.
 			/// </summary>
 			public Chart ReportChart(System.Drawing.SizeF SizeNeeded, bool TenYearActive) {
-				Chart inner = new Chart();
-				inner.Size = new System.Drawing.Size(Convert.ToInt32(SizeNeeded.Width * 100), Convert.ToInt32(SizeNeeded.Height * 100));
-				inner.BorderSkin.PageColor = System.Drawing.Color.AliceBlue;
-				inner.SoftShadows = false;
+				Chart chart = new Chart();
+				chart.Size = new System.Drawing.Size(Convert.ToInt32(SizeNeeded.Width * 100), Convert.ToInt32(SizeNeeded.Height * 100));
+				chart.BorderSkin.PageColor = System.Drawing.Color.AliceBlue;
+				chart.SoftShadows = false;
 
 				ChartArea chartArea = new ChartArea();
 				chartArea.AxisX.TitleFont = new System.Drawing.Font("Times New Roman", 9.75F);
@@ -540,15 +540,15 @@ namespace CalcSets {
 				chartArea.AxisY.TitleColor = System.Drawing.Color.Black;
 				chartArea.AxisY.LabelStyle.Font = new System.Drawing.Font("Times New Roman", 9.75F);
 				chartArea.AxisY.LabelStyle.Format = "$#,##0";
-				inner.ChartAreas.Add(chartArea);
+				chart.ChartAreas.Add(chartArea);
 
 				// This indexes the first legend, so the chart must already hold at least one.
-				inner.Legends[0].Alignment = System.Drawing.StringAlignment.Center;
-				inner.Legends[0].Docking = Dundas.Charting.WinControl.LegendDocking.Bottom;
-				inner.Legends[0].DockInsideChartArea = false;
-				inner.Legends[0].LegendStyle = Dundas.Charting.WinControl.LegendStyle.Row;
-				inner.Legends[0].Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
-				inner.Legends[0].Enabled = true;
+				chart.Legends[0].Alignment = System.Drawing.StringAlignment.Center;
+				chart.Legends[0].Docking = Dundas.Charting.WinControl.LegendDocking.Bottom;
+				chart.Legends[0].DockInsideChartArea = false;
+				chart.Legends[0].LegendStyle = Dundas.Charting.WinControl.LegendStyle.Row;
+				chart.Legends[0].Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
+				chart.Legends[0].Enabled = true;
 
 				Series series;
 				series = new Series("Investable");
@@ -556,7 +556,7 @@ namespace CalcSets {
 				series.Color = System.Drawing.Color.ForestGreen;
 				series.XValueType = ChartValueTypes.String;
 				series.YValueType = ChartValueTypes.Double;
-				inner.Series.Add(series);
+				chart.Series.Add(series);
 				// Both stacked series add the same X labels under the same TenYearActive test.
 				// That keeps the tax segment stacked on the matching investable column.
 				series.Points.AddXY("Cash", InvestableCash);
@@ -567,13 +567,13 @@ namespace CalcSets {
 				series.Color = System.Drawing.Color.Red;
 				series.XValueType = ChartValueTypes.String;
 				series.YValueType = ChartValueTypes.Double;
-				inner.Series.Add(series);
+				chart.Series.Add(series);
 				series.Points.AddXY("Cash", TaxPaidCash);
 				if (TenYearActive) series.Points.AddXY("10 year", TaxPaid10year);
 				series.Points.AddXY("IRA", TaxPaidIRA);
 
-				inner.Refresh();
-				return inner;
+				chart.Refresh();
+				return chart;
 			}
 		}
 		public class FundsAvailableAtRetirementValues {
@@ -605,10 +605,10 @@ namespace CalcSets {
 			/// option.
 			/// </summary>
 			public Chart ReportChart(System.Drawing.SizeF SizeNeeded, bool TenYearActive) {
-				Chart inner = new Chart();
-				inner.Size = new System.Drawing.Size(Convert.ToInt32(SizeNeeded.Width * 100), Convert.ToInt32(SizeNeeded.Height * 100));
-				inner.BorderSkin.PageColor = System.Drawing.Color.AliceBlue;
-				inner.SoftShadows = false;
+				Chart chart = new Chart();
+				chart.Size = new System.Drawing.Size(Convert.ToInt32(SizeNeeded.Width * 100), Convert.ToInt32(SizeNeeded.Height * 100));
+				chart.BorderSkin.PageColor = System.Drawing.Color.AliceBlue;
+				chart.SoftShadows = false;
 
 				ChartArea chartArea = new ChartArea();
 				chartArea.AxisX.TitleFont = new System.Drawing.Font("Times New Roman", 9.75F);
@@ -619,28 +619,28 @@ namespace CalcSets {
 				chartArea.AxisY.LabelStyle.Font = new System.Drawing.Font("Times New Roman", 9.75F);
 				chartArea.AxisY.LabelStyle.Format = "$#,##0";
 				chartArea.AxisX.MajorGrid.Enabled = false;
-				inner.ChartAreas.Add(chartArea);
+				chart.ChartAreas.Add(chartArea);
 
-				inner.Legends[0].Alignment = System.Drawing.StringAlignment.Center;
-				inner.Legends[0].Docking = Dundas.Charting.WinControl.LegendDocking.Bottom;
-				inner.Legends[0].DockInsideChartArea = false;
-				inner.Legends[0].LegendStyle = Dundas.Charting.WinControl.LegendStyle.Row;
-				inner.Legends[0].Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
+				chart.Legends[0].Alignment = System.Drawing.StringAlignment.Center;
+				chart.Legends[0].Docking = Dundas.Charting.WinControl.LegendDocking.Bottom;
+				chart.Legends[0].DockInsideChartArea = false;
+				chart.Legends[0].LegendStyle = Dundas.Charting.WinControl.LegendStyle.Row;
+				chart.Legends[0].Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
 				// The legend is turned off because there is only one series to name.
-				inner.Legends[0].Enabled = false;
+				chart.Legends[0].Enabled = false;
 
 				Series series = new Series("Available");
 				series.ChartType = "StackedColumn";
 				series.Color = System.Drawing.Color.ForestGreen;
 				series.XValueType = ChartValueTypes.String;
 				series.YValueType = ChartValueTypes.Double;
-				inner.Series.Add(series);
+				chart.Series.Add(series);
 				series.Points.AddXY("Cash", ChartCash);
 				if (TenYearActive) series.Points.AddXY("10 year AVG", ChartTenYearAvg);
 				series.Points.AddXY("IRA", ChartIRA);
 
-				inner.Refresh();
-				return inner;
+				chart.Refresh();
+				return chart;
 			}
 		}
 		public class SpendableIncomeValues {
@@ -664,10 +664,10 @@ namespace CalcSets {
 			/// for each option.
 			/// </summary>
 			public Chart ReportChart(System.Drawing.SizeF SizeNeeded, bool TenYearActive) {
-				Chart inner = new Chart();
-				inner.Size = new System.Drawing.Size(Convert.ToInt32(SizeNeeded.Width * 100), Convert.ToInt32(SizeNeeded.Height * 100));
-				inner.BorderSkin.PageColor = System.Drawing.Color.AliceBlue;
-				inner.SoftShadows = false;
+				Chart chart = new Chart();
+				chart.Size = new System.Drawing.Size(Convert.ToInt32(SizeNeeded.Width * 100), Convert.ToInt32(SizeNeeded.Height * 100));
+				chart.BorderSkin.PageColor = System.Drawing.Color.AliceBlue;
+				chart.SoftShadows = false;
 
 				ChartArea chartArea = new ChartArea();
 				chartArea.AxisX.TitleFont = new System.Drawing.Font("Times New Roman", 9.75F);
@@ -678,14 +678,14 @@ namespace CalcSets {
 				chartArea.AxisY.LabelStyle.Font = new System.Drawing.Font("Times New Roman", 9.75F);
 				chartArea.AxisY.LabelStyle.Format = "$#,##0";
 				chartArea.AxisX.MajorGrid.Enabled = false;
-				inner.ChartAreas.Add(chartArea);
+				chart.ChartAreas.Add(chartArea);
 
-				inner.Legends[0].Alignment = System.Drawing.StringAlignment.Center;
-				inner.Legends[0].Docking = Dundas.Charting.WinControl.LegendDocking.Bottom;
-				inner.Legends[0].DockInsideChartArea = false;
-				inner.Legends[0].LegendStyle = Dundas.Charting.WinControl.LegendStyle.Row;
-				inner.Legends[0].Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
-				inner.Legends[0].Enabled = true;
+				chart.Legends[0].Alignment = System.Drawing.StringAlignment.Center;
+				chart.Legends[0].Docking = Dundas.Charting.WinControl.LegendDocking.Bottom;
+				chart.Legends[0].DockInsideChartArea = false;
+				chart.Legends[0].LegendStyle = Dundas.Charting.WinControl.LegendStyle.Row;
+				chart.Legends[0].Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
+				chart.Legends[0].Enabled = true;
 
 				Series series;
 				series = new Series("Spendable");
@@ -693,7 +693,7 @@ namespace CalcSets {
 				series.Color = System.Drawing.Color.ForestGreen;
 				series.XValueType = ChartValueTypes.String;
 				series.YValueType = ChartValueTypes.Double;
-				inner.Series.Add(series);
+				chart.Series.Add(series);
 				// The X labels here must match between the Spendable and Taxes series, or the
 				// stacks will not line up.
 				series.Points.AddXY("Cash", SpendableCash);
@@ -704,13 +704,13 @@ namespace CalcSets {
 				series.Color = System.Drawing.Color.Red;
 				series.XValueType = ChartValueTypes.String;
 				series.YValueType = ChartValueTypes.Double;
-				inner.Series.Add(series);
+				chart.Series.Add(series);
 				series.Points.AddXY("Cash", TaxesCash);
 				if (TenYearActive) series.Points.AddXY("10 year AVG", TaxesTenYearAvg);
 				series.Points.AddXY("IRA", TaxesIRA);
 
-				inner.Refresh();
-				return inner;
+				chart.Refresh();
+				return chart;
 			}
 		}
 		public class AnnualDistributionValues {
@@ -723,10 +723,10 @@ namespace CalcSets {
 			/// option. It plots the rows in AVI in list order.
 			/// </summary>
 			public Chart ReportChart(System.Drawing.SizeF SizeNeeded, bool TenYearActive) {
-				Chart inner = new Chart();
-				inner.Size = new System.Drawing.Size(Convert.ToInt32(SizeNeeded.Width * 100), Convert.ToInt32(SizeNeeded.Height * 100));
-				inner.BorderSkin.PageColor = System.Drawing.Color.AliceBlue;
-				inner.SoftShadows = false;
+				Chart chart = new Chart();
+				chart.Size = new System.Drawing.Size(Convert.ToInt32(SizeNeeded.Width * 100), Convert.ToInt32(SizeNeeded.Height * 100));
+				chart.BorderSkin.PageColor = System.Drawing.Color.AliceBlue;
+				chart.SoftShadows = false;
 
 				ChartArea chartArea = new ChartArea();
 				chartArea.AxisX.TitleFont = new System.Drawing.Font("Times New Roman", 9.75F);
@@ -739,14 +739,14 @@ namespace CalcSets {
 				chartArea.AxisY.TitleColor = System.Drawing.Color.Black;
 				chartArea.AxisY.LabelStyle.Font = new System.Drawing.Font("Times New Roman", 9.75F);
 				chartArea.AxisY.LabelStyle.Format = "$#,##0";
-				inner.ChartAreas.Add(chartArea);
+				chart.ChartAreas.Add(chartArea);
 
-				inner.Legends[0].Alignment = System.Drawing.StringAlignment.Center;
-				inner.Legends[0].Docking = Dundas.Charting.WinControl.LegendDocking.Bottom;
-				inner.Legends[0].DockInsideChartArea = false;
-				inner.Legends[0].LegendStyle = Dundas.Charting.WinControl.LegendStyle.Row;
-				inner.Legends[0].Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
-				inner.Legends[0].Enabled = true;
+				chart.Legends[0].Alignment = System.Drawing.StringAlignment.Center;
+				chart.Legends[0].Docking = Dundas.Charting.WinControl.LegendDocking.Bottom;
+				chart.Legends[0].DockInsideChartArea = false;
+				chart.Legends[0].LegendStyle = Dundas.Charting.WinControl.LegendStyle.Row;
+				chart.Legends[0].Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
+				chart.Legends[0].Enabled = true;
 
 				Series series;
 				series = new Series("Cash");
@@ -754,14 +754,14 @@ namespace CalcSets {
 				series.Color = System.Drawing.Color.ForestGreen;
 				series.XValueType = ChartValueTypes.Int32;
 				series.YValueType = ChartValueTypes.Double;
-				inner.Series.Add(series);
+				chart.Series.Add(series);
 				Series series2;
 				series2 = new Series("IRA");
 				series2.ChartType = "Line";
 				series2.Color = System.Drawing.Color.YellowGreen;
 				series2.XValueType = ChartValueTypes.Int32;
 				series2.YValueType = ChartValueTypes.Double;
-				inner.Series.Add(series2);
+				chart.Series.Add(series2);
 				Series series3;
 				// The Target series is always created but is added to the chart only when
 				// TenYearActive is true. Points added to it otherwise are never shown.
@@ -771,7 +771,7 @@ namespace CalcSets {
 					series3.Color = System.Drawing.Color.MediumBlue;
 					series3.XValueType = ChartValueTypes.Int32;
 					series3.YValueType = ChartValueTypes.Double;
-					inner.Series.Add(series3);
+					chart.Series.Add(series3);
 				}
 				// An empty AVI gives a chart with its axes and legend but no lines.
 				foreach (AnnualDistributionAmounts item in AVI) {
@@ -781,8 +781,8 @@ namespace CalcSets {
 						series3.Points.AddXY(item.Age, item.TenYearAvg);
 					}
 				}
-				inner.Refresh();
-				return inner;
+				chart.Refresh();
+				return chart;
 			}
 			public class AnnualDistributionAmounts {
 				public double Age;

@@ -639,7 +639,7 @@ namespace CalcSets
                 // DI, instead of by cell name. The field offsets from that base are +0, +1, +2,
                 // +3, +5, +6, +8 and +9; offsets +4 and +7 are skipped. Moving a column in the
                 // sheet shifts every later field.
-                int DMColumn = PDsheet.Cells["DI10"].Column + 1;
+                int startColumn = PDsheet.Cells["DI10"].Column + 1;
                 // The list is cleared first so repeated calls replace the rows instead of
                 // appending to them.
                 MonthlyBenefitForYouAndSpouse.PensionRowValues.Clear();
@@ -648,16 +648,16 @@ namespace CalcSets
                 for (int r = 10; r < 56; r++)
                 {
                     MonthlyPensionValues.PensionRowValueSet newrow = new MonthlyPensionValues.PensionRowValueSet();
-                    newrow.AgeYou = CalcBook.GetCellNumber(PDsheet, r, DMColumn);
-                    newrow.AgeSpouse = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 1);
-                    newrow.SingleLifeYou = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 2);
+                    newrow.AgeYou = CalcBook.GetCellNumber(PDsheet, r, startColumn);
+                    newrow.AgeSpouse = CalcBook.GetCellNumber(PDsheet, r, startColumn + 1);
+                    newrow.SingleLifeYou = CalcBook.GetCellNumber(PDsheet, r, startColumn + 2);
                     // This column is read as text through the String decoration rather than as a
                     // number, because it may hold a label instead of an amount.
-                    newrow.SingleLifeSpouse = CalcBook.GetCellValue(PDsheet, r - 1, DMColumn + 2,CalcBook.CellDecorationType.String);
-                    newrow.Option2BenefitYou = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 5);
-                    newrow.Option2BenefitSpouse = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 6);
-                    newrow.Option3BenefitYou = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 8);
-                    newrow.Option3BenefitSpouse = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 9);
+                    newrow.SingleLifeSpouse = CalcBook.GetCellValue(PDsheet, r - 1, startColumn + 2,CalcBook.CellDecorationType.String);
+                    newrow.Option2BenefitYou = CalcBook.GetCellNumber(PDsheet, r, startColumn + 5);
+                    newrow.Option2BenefitSpouse = CalcBook.GetCellNumber(PDsheet, r, startColumn + 6);
+                    newrow.Option3BenefitYou = CalcBook.GetCellNumber(PDsheet, r, startColumn + 8);
+                    newrow.Option3BenefitSpouse = CalcBook.GetCellNumber(PDsheet, r, startColumn + 9);
                     MonthlyBenefitForYouAndSpouse.PensionRowValues.Add(newrow);
                 }
                 MonthlyBenefitForYouAndSpouse.SingleLifeYouTotal = CalcBook.GetCellNumber(PDsheet, "DK56");
@@ -685,19 +685,19 @@ namespace CalcSets
                 MonthlyBenefitForYou.Option2SpouseColumnHead = CalcBook.GetCellNumber(PDsheet, "EB9");
                 MonthlyBenefitForYou.Option3YouColumnHead = CalcBook.GetCellNumber(PDsheet, "ED9");
                 MonthlyBenefitForYou.Option3SpouseColumnHead = CalcBook.GetCellNumber(PDsheet, "EE9");
-                DMColumn = PDsheet.Cells["DV10"].Column + 1;
+                startColumn = PDsheet.Cells["DV10"].Column + 1;
                 MonthlyBenefitForYou.PensionRowValues.Clear();
                 for (int r = 10; r < 56; r++)
                 {
                     MonthlyPensionValues.PensionRowValueSet newrow = new MonthlyPensionValues.PensionRowValueSet();
-                    newrow.AgeYou = CalcBook.GetCellNumber(PDsheet, r, DMColumn);
-                    newrow.AgeSpouse = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 1);
-                    newrow.SingleLifeYou = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 2);
-                    newrow.SingleLifeSpouse = CalcBook.GetCellValue(PDsheet, r - 1, DMColumn + 2,CalcBook.CellDecorationType.String);
-                    newrow.Option2BenefitYou = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 5);
-                    newrow.Option2BenefitSpouse = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 6);
-                    newrow.Option3BenefitYou = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 8);
-                    newrow.Option3BenefitSpouse = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 9);
+                    newrow.AgeYou = CalcBook.GetCellNumber(PDsheet, r, startColumn);
+                    newrow.AgeSpouse = CalcBook.GetCellNumber(PDsheet, r, startColumn + 1);
+                    newrow.SingleLifeYou = CalcBook.GetCellNumber(PDsheet, r, startColumn + 2);
+                    newrow.SingleLifeSpouse = CalcBook.GetCellValue(PDsheet, r - 1, startColumn + 2,CalcBook.CellDecorationType.String);
+                    newrow.Option2BenefitYou = CalcBook.GetCellNumber(PDsheet, r, startColumn + 5);
+                    newrow.Option2BenefitSpouse = CalcBook.GetCellNumber(PDsheet, r, startColumn + 6);
+                    newrow.Option3BenefitYou = CalcBook.GetCellNumber(PDsheet, r, startColumn + 8);
+                    newrow.Option3BenefitSpouse = CalcBook.GetCellNumber(PDsheet, r, startColumn + 9);
                     MonthlyBenefitForYou.PensionRowValues.Add(newrow);
                 }
                 MonthlyBenefitForYou.SingleLifeYouTotal = CalcBook.GetCellNumber(PDsheet, "DX56");
@@ -709,52 +709,52 @@ namespace CalcSets
                 MonthlyBenefitForYou.Footnote = CalcBook.GetCellString(PDsheet, "DI59");
 
                 // Value for Building a Fund With Your Current Benefit
-                DMColumn = PDsheet.Cells["EH13"].Column + 1;
+                startColumn = PDsheet.Cells["EH13"].Column + 1;
                 BuildingFundRowValues.Clear();
                 // Row indexes 13 through 45 give 33 rows.
                 for (int r = 13; r < 46; r++)
                 {
                     BuildingFundRowValueSet newrow = new BuildingFundRowValueSet();
-                    newrow.Option2InvestMonthly = CalcBook.GetCellNumber(PDsheet, r, DMColumn);
-                    newrow.Option2AccountBalance = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 1);
-                    newrow.AgeYou = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 3);
-                    newrow.AgeSpouse = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 4);
-                    newrow.Option3InvestMonthly = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 6);
-                    newrow.Option3AccountBalance = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 7);
+                    newrow.Option2InvestMonthly = CalcBook.GetCellNumber(PDsheet, r, startColumn);
+                    newrow.Option2AccountBalance = CalcBook.GetCellNumber(PDsheet, r, startColumn + 1);
+                    newrow.AgeYou = CalcBook.GetCellNumber(PDsheet, r, startColumn + 3);
+                    newrow.AgeSpouse = CalcBook.GetCellNumber(PDsheet, r, startColumn + 4);
+                    newrow.Option3InvestMonthly = CalcBook.GetCellNumber(PDsheet, r, startColumn + 6);
+                    newrow.Option3AccountBalance = CalcBook.GetCellNumber(PDsheet, r, startColumn + 7);
                     BuildingFundRowValues.Add(newrow);
                 }
 
                 // Value for the Worst Case Scenario
-                DMColumn = PDsheet.Cells["ET13"].Column + 1;
+                startColumn = PDsheet.Cells["ET13"].Column + 1;
                 WorstCaseValues.Clear();
                 // Row indexes 13 through 53 give 41 rows, the same count as the life insurance
                 // table.
                 for (int r = 13; r < 54; r++)
                 {
                     WorstCaseRowValueSet newrow = new WorstCaseRowValueSet();
-                    newrow.Option2SurvivorIncome = CalcBook.GetCellNumber(PDsheet, r, DMColumn);
-                    newrow.Option2AgeIndicator = CalcBook.GetCellString(PDsheet, r, DMColumn + 1);
-                    newrow.Option2AmountNeeded = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 2);
-                    newrow.SpouseAge = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 4);
-                    newrow.Option3SurvivorIncome = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 6);
-                    newrow.Option3AgeIndicator = CalcBook.GetCellString(PDsheet, r, DMColumn + 7);
-                    newrow.Option3AmountNeeded = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 8);
+                    newrow.Option2SurvivorIncome = CalcBook.GetCellNumber(PDsheet, r, startColumn);
+                    newrow.Option2AgeIndicator = CalcBook.GetCellString(PDsheet, r, startColumn + 1);
+                    newrow.Option2AmountNeeded = CalcBook.GetCellNumber(PDsheet, r, startColumn + 2);
+                    newrow.SpouseAge = CalcBook.GetCellNumber(PDsheet, r, startColumn + 4);
+                    newrow.Option3SurvivorIncome = CalcBook.GetCellNumber(PDsheet, r, startColumn + 6);
+                    newrow.Option3AgeIndicator = CalcBook.GetCellString(PDsheet, r, startColumn + 7);
+                    newrow.Option3AmountNeeded = CalcBook.GetCellNumber(PDsheet, r, startColumn + 8);
                     WorstCaseValues.Add(newrow);
                 }
 
                 // Values for using Life Insurance to Boost your Pension
-                DMColumn = PDsheet.Cells["FK13"].Column + 1;
+                startColumn = PDsheet.Cells["FK13"].Column + 1;
                 UsingLifeInsuranceValues.Clear();
                 for (int r = 13; r < 54; r++)
                 {
                     UsingLifeInsuranceRowValueSet newrow = new UsingLifeInsuranceRowValueSet();
-                    newrow.Option2YearlyPremium = CalcBook.GetCellNumber(PDsheet, r, DMColumn);
-                    newrow.Option2SurvivorAccount = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 1);
-                    newrow.Option2CashValue = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 2);
-                    newrow.Age = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 4);
-                    newrow.Option3YearlyPremium = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 5);
-                    newrow.Option3SurvivorAccount = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 6);
-                    newrow.Option3CashValue = CalcBook.GetCellNumber(PDsheet, r, DMColumn + 7);
+                    newrow.Option2YearlyPremium = CalcBook.GetCellNumber(PDsheet, r, startColumn);
+                    newrow.Option2SurvivorAccount = CalcBook.GetCellNumber(PDsheet, r, startColumn + 1);
+                    newrow.Option2CashValue = CalcBook.GetCellNumber(PDsheet, r, startColumn + 2);
+                    newrow.Age = CalcBook.GetCellNumber(PDsheet, r, startColumn + 4);
+                    newrow.Option3YearlyPremium = CalcBook.GetCellNumber(PDsheet, r, startColumn + 5);
+                    newrow.Option3SurvivorAccount = CalcBook.GetCellNumber(PDsheet, r, startColumn + 6);
+                    newrow.Option3CashValue = CalcBook.GetCellNumber(PDsheet, r, startColumn + 7);
                     UsingLifeInsuranceValues.Add(newrow);
                 }
 

@@ -26,14 +26,14 @@ namespace CalcSets
         {
             // Subtracting years alone overcounts by one until the birthday is reached in the
             // target year.
-            int birth = ondate.Year - birthdate.Year;  //Age
+            int age = ondate.Year - birthdate.Year;  //Age
 
             // An ondate in the birth year or earlier returns 0, never a negative age.
-            if (birth > 0)
+            if (age > 0)
             {
                 if (ondate.Month < birthdate.Month)
                 {
-                    birth -= 1;
+                    age -= 1;
                 }
                 else if (ondate.Month == birthdate.Month)
                 {
@@ -41,16 +41,16 @@ namespace CalcSets
                     // years, since that day never occurs.
                     if (ondate.Day < birthdate.Day)
                     {
-                        birth -= 1;
+                        age -= 1;
                     }
                 }
             }
             else
             {
-                birth = 0;
+                age = 0;
             }
 
-            return birth;
+            return age;
 
         }//Age
 
@@ -59,7 +59,7 @@ namespace CalcSets
         /// </summary>
         public static int RmdAge(DateTime birthdate)
         {
-            int ageDifference = Age(birthdate);
+            int age = Age(birthdate);
             // AddYears moves the birthday into this year, and 29 Feb becomes 28 Feb in non-leap
             // years. Adding 1 when that birthday is still ahead gives the age reached this year.
             // Example: born 10 Oct 1950, on 1 Jun 2024 Age is 73, so the result is 74.
@@ -67,9 +67,9 @@ namespace CalcSets
             // With an alternate report date, a cover date before this year's birthday also adds 1.
             // This is checked against this year's birthday, not the cover date's year.
             if (DateTime.Today < birthdate || (Globals.Client.UseAlternateReportDate && Globals.Client.CoverPageDate < birthdate))
-                ageDifference++;
+                age++;
 
-            return ageDifference;
+            return age;
         }
 
         /// <summary>

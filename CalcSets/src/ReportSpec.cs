@@ -251,14 +251,14 @@ namespace CalcSets
 
             // Pages are run and appended in list order, not by PageOrder; the list's order is the
             // printed order.
-            foreach (ReportSpecPage rcItem in ReportSpecPages)
+            foreach (ReportSpecPage specPage in ReportSpecPages)
             {
-                ActiveReport item = GetPage(assemblyObject, rcItem.RPX_Name);
+                ActiveReport item = GetPage(assemblyObject, specPage.RPX_Name);
                 RunItem(rpt, item);
             }
 
             // Draw page numbers
-            int numeric_format = 1;
+            int pageNumber = 1;
             // Counted after every page has been run and appended, so the total covers pages
             // contributed by all sections, not one per spec entry.
             int total_pages = rpt.Document.Pages.Count;
@@ -292,20 +292,20 @@ namespace CalcSets
 
                 strText = Globals.Configuration.ReportCustomization.ReportHeaderText;
 
-                float ftWd = page.MeasureText(strText).Width;
+                float textWidth = page.MeasureText(strText).Width;
 
                 // Centered on the full page width, not on the space between the margins.
-                point = new PointF(page.Width / 2 - ftWd / 2, 0.208F);
-                size = new SizeF(ftWd, 0.217F);
+                point = new PointF(page.Width / 2 - textWidth / 2, 0.208F);
+                size = new SizeF(textWidth, 0.217F);
                 rect = new RectangleF(point, size);
                 page.DrawText(strText, rect);
 
                 strText = Globals.Client.CoverName;
 
-                ftWd = page.MeasureText(strText).Width;
+                textWidth = page.MeasureText(strText).Width;
                 // Right-aligned so the text ends at the right margin.
-                point = new PointF(((float)((page.Width - page.Margins.Right) - ftWd)), 0.208F);
-                size = new SizeF(ftWd, 0.217F);
+                point = new PointF(page.Width - page.Margins.Right - textWidth, 0.208F);
+                size = new SizeF(textWidth, 0.217F);
                 rect = new RectangleF(point, size);
                 page.DrawText(strText, rect);
 
@@ -338,14 +338,14 @@ namespace CalcSets
 
                 if (Globals.Configuration.ReportCustomization.PrintPageNumbers)
                 {
-                    // numeric_format increments only when page numbers are printed, so it is the
+                    // pageNumber increments only when page numbers are printed, so it is the
                     // running page number counting from 1 after the cover.
-                    strText = (numeric_format++).ToString() + " of " + total_pages.ToString();
+                    strText = (pageNumber++).ToString() + " of " + total_pages.ToString();
                     itemFont = new Font("Times New Roman", 8);
                     page.Font = itemFont;
-                    ftWd = page.MeasureText(strText).Width;
-                    point = new PointF(((float)((page.Width - page.Margins.Right) - ftWd)), 10.68F);
-                    size = new SizeF(ftWd, 0.217F);
+                    textWidth = page.MeasureText(strText).Width;
+                    point = new PointF(page.Width - page.Margins.Right - textWidth, 10.68F);
+                    size = new SizeF(textWidth, 0.217F);
                     rect = new RectangleF(point, size);
                     page.DrawText(strText, rect);
                 }
@@ -381,9 +381,7 @@ namespace CalcSets
             // if absent, so each RPX_Name must match a report class name in that assembly; the
             // class also needs a public parameterless constructor.
             Type t = assemblyObject.GetType("CalcSets." + reportClassName, true, true);
-            ActiveReport myReport =
-                (ActiveReport)t.GetConstructor(Type.EmptyTypes).Invoke(null);
-            return myReport;
+            return (ActiveReport)t.GetConstructor(Type.EmptyTypes).Invoke(null);
         }
 
 

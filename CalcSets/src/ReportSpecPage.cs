@@ -27,13 +27,13 @@ namespace CalcSets
             Title = "";
         }
 
-        public ReportSpecPage(string assy, string title, int page_order)
+        public ReportSpecPage(string rpxName, string title, int page_order)
         {
             m_PageOrder = page_order;
             // PageOrderDefault keeps the order given here, while PageOrder may be changed later;
             // the parameterless constructor leaves both at 0.
             m_PageOrderDefault = page_order;
-            RPX_Name = assy;
+            RPX_Name = rpxName;
             Title = title;
         }
 
