@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using R00_BaseStructures = CalcSets;
 
 namespace CalcSets
 {
@@ -25,29 +24,29 @@ namespace CalcSets
             this.Detail.Format += Detail_Format;
             // All cover fields are set in the constructor, so Globals.Client and the configuration
             // must be populated before this report is created.
-            CoverName.Text = R00_BaseStructures.Globals.Client.CoverName;
+            CoverName.Text = Globals.Client.CoverName;
             // The date is taken at construction, not at print time, and follows the current
             // culture's short date format.
             lblReportDate.Text = System.DateTime.Now.ToShortDateString();
             //create picture of logo
-            Logo.Image = R00_BaseStructures.Globals.Configuration.ReportCustomization.ReportImageGet();
+            Logo.Image = Globals.Configuration.ReportCustomization.ReportImageGet();
 
             // get bio data here
-            AdvisorName.Text = R00_BaseStructures.Globals.Configuration.ReportCustomization.PreparedBy;
+            AdvisorName.Text = Globals.Configuration.ReportCustomization.PreparedBy;
             // Address and phone lines are copied as given; empty values simply leave the label
             // blank.
-            AdvisorAddress1.Text = R00_BaseStructures.Globals.Configuration.ReportCustomization.PreparedByAddressLine1;
-            AdvisorAddress2.Text = R00_BaseStructures.Globals.Configuration.ReportCustomization.PreparedByAddressLine2;
-            AdvisorPhone.Text = R00_BaseStructures.Globals.Configuration.ReportCustomization.PreparedByPhone;
+            AdvisorAddress1.Text = Globals.Configuration.ReportCustomization.PreparedByAddressLine1;
+            AdvisorAddress2.Text = Globals.Configuration.ReportCustomization.PreparedByAddressLine2;
+            AdvisorPhone.Text = Globals.Configuration.ReportCustomization.PreparedByPhone;
 
             // get text for bottom of page
-            lblLine1.Text = R00_BaseStructures.Globals.Configuration.ReportCustomization.ReportCoverTextLine1;
+            lblLine1.Text = Globals.Configuration.ReportCustomization.ReportCoverTextLine1;
             // Lines one to six fill the text block at the bottom of the page in order.
-            lblLine2.Text = R00_BaseStructures.Globals.Configuration.ReportCustomization.ReportCoverTextLine2;
-            lblLine3.Text = R00_BaseStructures.Globals.Configuration.ReportCustomization.ReportCoverTextLine3;
-            lblLine4.Text = R00_BaseStructures.Globals.Configuration.ReportCustomization.ReportCoverTextLine4;
-            lblLine5.Text = R00_BaseStructures.Globals.Configuration.ReportCustomization.ReportCoverTextLine5;
-            lblLine6.Text = R00_BaseStructures.Globals.Configuration.ReportCustomization.ReportCoverTextLine6;
+            lblLine2.Text = Globals.Configuration.ReportCustomization.ReportCoverTextLine2;
+            lblLine3.Text = Globals.Configuration.ReportCustomization.ReportCoverTextLine3;
+            lblLine4.Text = Globals.Configuration.ReportCustomization.ReportCoverTextLine4;
+            lblLine5.Text = Globals.Configuration.ReportCustomization.ReportCoverTextLine5;
+            lblLine6.Text = Globals.Configuration.ReportCustomization.ReportCoverTextLine6;
         }
 
         private void Detail_Format(object sender, System.EventArgs eArgs)

@@ -36,15 +36,15 @@ namespace CalcSets
 		private void Report_Start(System.Object sender, System.EventArgs eArgs)
 		{
 			// Inflation inputs and results must already be filled in before this report runs.
-			CalcSets.CalcInflationValues tmpInfl = Globals.Client.INFvalues;
-			CalcSets.CalcInflationResults tmpRes = Globals.INFresults;
+			CalcSets.CalcInflationValues inflationValues = Globals.Client.INFvalues;
+			CalcSets.CalcInflationResults inflationResults = Globals.INFresults;
 
-			lblPara1b.Text = "impact that inflation could have on your personal goals assuming an annual price increase of " + tmpInfl.InflationRate.ToString ("0.##") + "%.";
+			lblPara1b.Text = "impact that inflation could have on your personal goals assuming an annual price increase of " + inflationValues.InflationRate.ToString ("0.##") + "%.";
 			// Monthly income is the annual capital income over twelve, e.g. 30000 yields 2500 per
 			// month.
-			lblPara1c.Text = "Your capital of " + tmpInfl.ExistingCapital.ToString("C0") + " earning " + tmpInfl.DividendRate.ToString ("0.00") + "% would yield " + tmpRes.CapitalIncome.ToString("C0") + " or " + (tmpRes.CapitalIncome / 12.0d).ToString("C0") + " per month.";
-			lblPara2a.Text = "In order to have the desired monthly income of " + tmpInfl.SpendableMonthlyIncomeGoal.ToString ("C0") + " you would need to ensure your yield on";
-			lblPara2b.Text = tmpInfl.ExistingCapital.ToString ("C0") + " is " + tmpRes.YieldNeeded.ToString ("0.##") + "% and your capital accounts are at least " + tmpRes.CapitalRequired.ToString ("C0") + ".";
+			lblPara1c.Text = "Your capital of " + inflationValues.ExistingCapital.ToString("C0") + " earning " + inflationValues.DividendRate.ToString ("0.00") + "% would yield " + inflationResults.CapitalIncome.ToString("C0") + " or " + (inflationResults.CapitalIncome / 12.0d).ToString("C0") + " per month.";
+			lblPara2a.Text = "In order to have the desired monthly income of " + inflationValues.SpendableMonthlyIncomeGoal.ToString ("C0") + " you would need to ensure your yield on";
+			lblPara2b.Text = inflationValues.ExistingCapital.ToString ("C0") + " is " + inflationResults.YieldNeeded.ToString ("0.##") + "% and your capital accounts are at least " + inflationResults.CapitalRequired.ToString ("C0") + ".";
 
 			// A new sub-report is made on each start so it reads the current results.
 			SubReport.Report = new r02_Inflation_sr_Income();

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using R00_BaseStructures = CalcSets;
 
 namespace CalcSets
 {
@@ -32,8 +31,8 @@ namespace CalcSets
             Sections[0].AddBookmark("Lump Sum vs. Single Life");
             // The footnotes are set during Detail formatting, so LSVPresults must be filled before
             // the report is run.
-            lblFootnote1.Text = R00_BaseStructures.Globals.LSVPresults.LumpVsSingleFootnote1;
-            lblFootnote2.Text = R00_BaseStructures.Globals.LSVPresults.LumpVsSingleFootnote2;
+            lblFootnote1.Text = Globals.LSVPresults.LumpVsSingleFootnote1;
+            lblFootnote2.Text = Globals.LSVPresults.LumpVsSingleFootnote2;
         }
 		
 		#region ActiveReports Designer generated code

@@ -76,7 +76,7 @@ namespace CalcSets
 
         private void Detail_Format(object sender, EventArgs eArgs)
         {
-            DataDynamics.ActiveReports.TextBox csb;
+            DataDynamics.ActiveReports.TextBox txt;
 
             // This runs once per detail row and rewrites each text box's format and text before
             // the row is drawn.
@@ -88,20 +88,20 @@ namespace CalcSets
                     // are reformatted.
                     if (c.GetType() == typeof(DataDynamics.ActiveReports.TextBox))
                     {
-                        csb = (DataDynamics.ActiveReports.TextBox)c;
-                        if (csb.OutputFormat != null)
+                        txt = (DataDynamics.ActiveReports.TextBox)c;
+                        if (txt.OutputFormat != null)
                         {
                             // Any numeric pattern containing # is replaced with whole-number
                             // grouping and negatives in parentheses, so -1234.6 shows as (1,235).
-                            if (csb.OutputFormat.Contains("#"))
+                            if (txt.OutputFormat.Contains("#"))
                             {
-                                csb.OutputFormat = "#,##0;(#,##0)";
+                                txt.OutputFormat = "#,##0;(#,##0)";
                             }
 
                             // Handle divide by zero errors.
-                            if (csb.Text.Contains("Infinity"))
+                            if (txt.Text.Contains("Infinity"))
                             {
-                                csb.Text = "";
+                                txt.Text = "";
                                 // Hiding the labels is not undone for later rows in this handler,
                                 // so once one row has Infinity the percent labels stay hidden for
                                 // the rest of the report.

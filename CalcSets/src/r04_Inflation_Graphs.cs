@@ -43,16 +43,16 @@ namespace CalcSets
 		{
 			// Reads the client's inflation input and the computed results from global state. Both
 			// must be set before the report runs.
-			CalcInflationValues civ = Globals.Client.INFvalues;
-			CalcInflationResults cra = Globals.INFresults;
+			CalcInflationValues inflationValues = Globals.Client.INFvalues;
+			CalcInflationResults inflationResults = Globals.INFresults;
 			// The "0.##" format drops trailing zeros, so 3.5 prints as "3.5", 3 as "3", and 2.456
 			// as "2.46".
-			lblCapital.Text = "Effect of " + civ.InflationRate.ToString("0.##") + "% Inflation on Capital Requirements";
-			lblPower.Text = "Effect of " + civ.InflationRate.ToString("0.##") + "% Inflation on Purchasing Power";
+			lblCapital.Text = "Effect of " + inflationValues.InflationRate.ToString("0.##") + "% Inflation on Capital Requirements";
+			lblPower.Text = "Effect of " + inflationValues.InflationRate.ToString("0.##") + "% Inflation on Purchasing Power";
 			// Each chart is built at the size of its picture control, so the image fills the space
 			// set in the layout.
-			PBCapital.Image = CalcBook.ConvertChartToImage(cra.CapitalRequirementChart(PBCapital.Size));
-			PBPower.Image = CalcBook.ConvertChartToImage(cra.PurchasingPowerChart(PBPower.Size));
+			PBCapital.Image = CalcBook.ConvertChartToImage(inflationResults.CapitalRequirementChart(PBCapital.Size));
+			PBPower.Image = CalcBook.ConvertChartToImage(inflationResults.PurchasingPowerChart(PBPower.Size));
 		}
 
 		private void Detail_Format(object sender, EventArgs eArgs)

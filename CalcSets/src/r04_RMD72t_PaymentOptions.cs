@@ -89,7 +89,7 @@ namespace CalcSets
     private void Detail_Format(object sender, System.EventArgs eArgs) {
       // The results object is taken as it stands at render time; this report does not compute or
       // validate any of its values.
-      CalcRMDresults w = Globals.RMDresults;
+      CalcRMDresults rmdResults = Globals.RMDresults;
 
       // Matrix Report anchor
       this.Sections["Detail"].AddBookmark("Payment Options");
@@ -99,39 +99,39 @@ namespace CalcSets
 
       // Ages and the year count are shown with plain ToString, so they follow the current
       // culture's number format and have no padding.
-      this.txtAge.Text                          = w.PaymentOptions.AgeNow.ToString();
-      this.txtAgeStartPayout.Text               = w.PaymentOptions.AgeStart.ToString();
+      this.txtAge.Text                          = rmdResults.PaymentOptions.AgeNow.ToString();
+      this.txtAgeStartPayout.Text               = rmdResults.PaymentOptions.AgeStart.ToString();
       // "C0" uses the current culture's currency symbol and drops the cents, so under en-US
       // 250000.4 prints as "$250,000".
-      this.txtCurrentPlanValue.Text             = w.PaymentOptions.CurrentPlanValue.ToString("C0");
-      this.txtNumberOfYears.Text                = w.PaymentOptions.RequiredNumberOfYears.ToString();
+      this.txtCurrentPlanValue.Text             = rmdResults.PaymentOptions.CurrentPlanValue.ToString("C0");
+      this.txtNumberOfYears.Text                = rmdResults.PaymentOptions.RequiredNumberOfYears.ToString();
 
       // The age range, level payout and divisor are already strings and are shown exactly as
       // given. A null here leaves the box empty.
-      this.txtPaymentAgeRange.Text              = w.PaymentOptions.PaymentAgeRange;
+      this.txtPaymentAgeRange.Text              = rmdResults.PaymentOptions.PaymentAgeRange;
       // All money values share "C0", which keeps the three distribution methods comparable at
       // whole-currency precision.
-      this.txtMinDistAccountValue.Text          = w.PaymentOptions.MinDistAccountValueAtPayoutAge.ToString("C0");
-      this.txtMinDistAnnualPayoutFirstYear.Text = w.PaymentOptions.MinDistAnnualPayoutAmountFirstYear.ToString("C0");
-      this.txtMinDistMonthlyPayout.Text         = w.PaymentOptions.MinDistMonthlyDistribution.ToString("C0");
+      this.txtMinDistAccountValue.Text          = rmdResults.PaymentOptions.MinDistAccountValueAtPayoutAge.ToString("C0");
+      this.txtMinDistAnnualPayoutFirstYear.Text = rmdResults.PaymentOptions.MinDistAnnualPayoutAmountFirstYear.ToString("C0");
+      this.txtMinDistMonthlyPayout.Text         = rmdResults.PaymentOptions.MinDistMonthlyDistribution.ToString("C0");
 
       // The amortization and annuity blocks each show a rate, a value at payout age, and annual
       // and monthly figures in the same order as the minimum-distribution block.
-      this.txtAmortLevelPayout.Text             = w.PaymentOptions.AmortLevelPayout;
+      this.txtAmortLevelPayout.Text             = rmdResults.PaymentOptions.AmortLevelPayout;
       // "0.00%" multiplies by 100, so the rate must be stored as a fraction: 0.0525 prints as
       // "5.25%", while 5.25 would print as "525.00%".
-      this.txtAmortRate.Text                    = w.PaymentOptions.AmortAssumedInterestRate.ToString("0.00%");
-      this.txtAmortPayoutValue.Text             = w.PaymentOptions.AmortAccountValueAtPayoutAge.ToString("C0");
-      this.txtAmortMonthlyDist.Text             = w.PaymentOptions.AmortMonthlyDistribution.ToString("C0");
-      this.txtAmortAnnualDist.Text              = w.PaymentOptions.AmortAnnualDistribution.ToString("C0");
+      this.txtAmortRate.Text                    = rmdResults.PaymentOptions.AmortAssumedInterestRate.ToString("0.00%");
+      this.txtAmortPayoutValue.Text             = rmdResults.PaymentOptions.AmortAccountValueAtPayoutAge.ToString("C0");
+      this.txtAmortMonthlyDist.Text             = rmdResults.PaymentOptions.AmortMonthlyDistribution.ToString("C0");
+      this.txtAmortAnnualDist.Text              = rmdResults.PaymentOptions.AmortAnnualDistribution.ToString("C0");
 
       // The annuity rate uses the same fractional convention as the amortization rate.
-      this.txtAnnuityRate.Text                  = w.PaymentOptions.AnnuityAssumedInterestRate.ToString("0.00%");
+      this.txtAnnuityRate.Text                  = rmdResults.PaymentOptions.AnnuityAssumedInterestRate.ToString("0.00%");
       // The divisor factor arrives preformatted, so any rounding is decided by the producer.
-      this.txtAnnuityDivisor.Text               = w.PaymentOptions.AnnuityPayoutDivisorFactor;
-      this.txtAnnuityPayoutValue.Text           = w.PaymentOptions.AnnuityAccountValueAtPayoutAge.ToString("C0");
-      this.txtAnnuityAnnualDist.Text            = w.PaymentOptions.AnnuityAnnualDistribution.ToString("C0");
-      this.txtAnnuityMonthlyDist.Text           = w.PaymentOptions.AnnuityMonthlyDistribution.ToString("C0");
+      this.txtAnnuityDivisor.Text               = rmdResults.PaymentOptions.AnnuityPayoutDivisorFactor;
+      this.txtAnnuityPayoutValue.Text           = rmdResults.PaymentOptions.AnnuityAccountValueAtPayoutAge.ToString("C0");
+      this.txtAnnuityAnnualDist.Text            = rmdResults.PaymentOptions.AnnuityAnnualDistribution.ToString("C0");
+      this.txtAnnuityMonthlyDist.Text           = rmdResults.PaymentOptions.AnnuityMonthlyDistribution.ToString("C0");
     }
 
     /// <summary>

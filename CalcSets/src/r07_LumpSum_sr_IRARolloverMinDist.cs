@@ -95,13 +95,13 @@ namespace CalcSets
         private void Detail_Format(object sender, EventArgs eArgs)
         {
             // Only an exact TextBox type matches. Derived control types are skipped.
-            System.Reflection.MemberInfo candidate = typeof(DataDynamics.ActiveReports.TextBox);
+            System.Reflection.MemberInfo textBoxType = typeof(DataDynamics.ActiveReports.TextBox);
             foreach (object obj in Detail.Controls)
             {
                 try
                 {
                     // The check compares exact runtime types rather than using an "is" test.
-                    if (obj.GetType() == candidate)
+                    if (obj.GetType() == textBoxType)
                     {
                         DataDynamics.ActiveReports.TextBox textBox = (DataDynamics.ActiveReports.TextBox)obj;
                         // Rough rule: A format containing '#' should be a money format.

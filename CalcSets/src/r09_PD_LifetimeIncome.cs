@@ -14,7 +14,7 @@ namespace CalcSets
       // Required for Windows Form Designer support
       //
       InitializeReport();
-      this.ReportStart += new EventHandler(AvailableIncome_ReportStart);
+      this.ReportStart += new EventHandler(Report_Start);
       this.Detail.Format += new EventHandler(Detail_Format);
     }
 
@@ -22,7 +22,7 @@ namespace CalcSets
     /// This runs once before any section is formatted, so every label and text box is filled before
     /// the group footer prints.
     /// </summary>
-    void AvailableIncome_ReportStart(object sender, EventArgs eArgs)
+    void Report_Start(object sender, EventArgs eArgs)
     {
       var vls = Globals.PDresults.LifetimeIncomeValues;
       // The chart is rendered at the picture control's size so the image fills the frame instead

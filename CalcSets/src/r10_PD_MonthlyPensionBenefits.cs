@@ -22,7 +22,7 @@ namespace CalcSets
             // Required for Windows Form Designer support
             //
             InitializeReport();
-            this.ReportStart += new EventHandler(AvailableIncome_ReportStart);
+            this.ReportStart += new EventHandler(Report_Start);
             this.Detail.Format += new EventHandler(Detail_Format);
         }
 
@@ -30,7 +30,7 @@ namespace CalcSets
         /// The chart is drawn at the picture control's size, so the image fits without scaling. If
         /// conversion fails, the image is set to null and the area prints blank.
         /// </summary>
-        void AvailableIncome_ReportStart(object sender, EventArgs eArgs)
+        void Report_Start(object sender, EventArgs eArgs)
         {
             PB.Image = CalcBook.ConvertChartToImage( Globals.PDresults.MonthlyBenefitForYouAndSpouse.ReportChart(PB.Size) );
         }

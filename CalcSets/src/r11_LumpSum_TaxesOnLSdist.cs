@@ -34,14 +34,14 @@ namespace CalcSets
 		public r11_LumpSum_TaxesOnLSdist()
 		{
 			InitializeReport();
-			this.ReportStart += new EventHandler(this.AvailableIncome_ReportStart);
+			this.ReportStart += new EventHandler(this.Report_Start);
 		    this.Detail.Format += new System.EventHandler(this.Detail_Format);
 		}
 
 		/// <summary>
 		/// Left empty; no report-start work is needed for this page.
 		/// </summary>
-		private void AvailableIncome_ReportStart(object sender, System.EventArgs eArgs)
+		private void Report_Start(object sender, System.EventArgs eArgs)
 		{
 		}
 		

@@ -56,7 +56,7 @@ namespace CalcSets
 		public r12_LumpSum_FundsAvailableAtRetirement()
 		{
 			InitializeReport();
-			ReportStart += AvailableIncome_ReportStart;
+			ReportStart += Report_Start;
 			Detail.Format += Detail_Format;
 		}
 
@@ -64,7 +64,7 @@ namespace CalcSets
 		/// The paragraph labels are filled once at report start from the current client values and
 		/// are not refreshed per section.
 		/// </summary>
-		private void AvailableIncome_ReportStart(object sender, EventArgs eArgs)
+		private void Report_Start(object sender, EventArgs eArgs)
 		{
 			lblPara2a.Text = @"Your current age is " + Globals.Client.Person1.Age.ToString();
 			lblPara2b.Text = @"All earnings will be reinvested in the accounts until age " + Globals.Client.LSvalues.AgeToStartIncomePayout.ToString();

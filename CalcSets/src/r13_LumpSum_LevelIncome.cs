@@ -20,7 +20,7 @@ namespace CalcSets
 		{
 			InitializeReport();
 
-            ReportStart += new EventHandler(AvailableIncome_ReportStart);
+            ReportStart += new EventHandler(Report_Start);
             this.Detail.Format += new EventHandler(Detail_Format);
 		}
 
@@ -28,7 +28,7 @@ namespace CalcSets
         /// This handler is attached to ReportStart but does nothing. The report still builds
         /// without it.
         /// </summary>
-        private void AvailableIncome_ReportStart(object sender, EventArgs eArgs)
+        private void Report_Start(object sender, EventArgs eArgs)
         {
         }
 

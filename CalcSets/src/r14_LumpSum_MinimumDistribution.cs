@@ -38,11 +38,11 @@ namespace CalcSets
         {
             InitializeReport();
             // The ReportStart handler is empty, so subscribing it has no effect on the output.
-            this.ReportStart += new System.EventHandler(this.AvailableIncome_ReportStart);
+            this.ReportStart += new System.EventHandler(this.Report_Start);
             this.Detail.Format += new System.EventHandler(this.Detail_Format);
         }
 
-        private void AvailableIncome_ReportStart(object sender, EventArgs eArgs)
+        private void Report_Start(object sender, EventArgs eArgs)
         {
         }
 
