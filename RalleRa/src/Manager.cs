@@ -181,11 +181,11 @@ namespace RalleRa
 
                     string contents = Convert.ToBase64String(ms.ToArray());
 
-                    StreamWriter sr = new StreamWriter(filePath, false);
+                    StreamWriter writer = new StreamWriter(filePath, false);
 
                     DSCipher cipher = new DSCipher("CONFIG_FILE_KEY_PLACEHOLDER");
-                    sr.Write(cipher.Encrypt(contents));
-                    sr.Close();
+                    writer.Write(cipher.Encrypt(contents));
+                    writer.Close();
 
                 }
             }
@@ -238,11 +238,11 @@ namespace RalleRa
 
                     string contents = Convert.ToBase64String(ms.ToArray());
 
-                    StreamWriter sr = new StreamWriter(CalcSets.Globals.Client.FileName, false);
+                    StreamWriter writer = new StreamWriter(CalcSets.Globals.Client.FileName, false);
 
                     DSCipher cipher = new DSCipher("CLIENT_FILE_KEY_PLACEHOLDER");
-                    sr.Write(cipher.Encrypt(contents));
-                    sr.Close();
+                    writer.Write(cipher.Encrypt(contents));
+                    writer.Close();
                 }
             }
             catch (Exception ex)
@@ -373,7 +373,7 @@ namespace RalleRa
                 }
 
                 {
-                    bool noPassword = true;       // is there any password on the file?
+                    bool passwordAccepted = true;       // no password, or the right one typed
 
                     // We need first to check for the presence of a password
                     if (dataset.Tables.Contains("SystemInfo"))
@@ -391,7 +391,7 @@ namespace RalleRa
 
                                 if (filePassword.Length > 0)
                                 {
-                                    noPassword = false;         // we found a password
+                                    passwordAccepted = false;         // we found a password
 
                                     // Bring up the form to check for a password
                                     frmPassword frmPass = new frmPassword();
@@ -415,7 +415,7 @@ namespace RalleRa
                                             {
                                                 // Correct password
                                                 loop = false;
-                                                noPassword = true;
+                                                passwordAccepted = true;
                                             }
                                         }
                                         else
@@ -429,7 +429,7 @@ namespace RalleRa
                         }
                     }
 
-                    if (!noPassword) return false;          // we found a password
+                    if (!passwordAccepted) return false;          // the right password was not typed
 
                     // Create a new client record to hold the data
                     Manager.CreateNewClient();          // create a new client file in memory

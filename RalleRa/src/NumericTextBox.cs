@@ -298,11 +298,11 @@ namespace RalleRa
 
 					// The error flag is turned off around the call so a programmatic assignment
 					// clamps the value without showing a message box.
-					bool d = this._displayErrorMessage;
+					bool savedDisplayErrorMessage = this._displayErrorMessage;
 					this._displayErrorMessage = false;
 					/* fire the event to display the error message */
 					this.OnLeave(EventArgs.Empty);
-					this._displayErrorMessage = d;
+					this._displayErrorMessage = savedDisplayErrorMessage;
 				}
 			}
 		}
@@ -670,7 +670,7 @@ namespace RalleRa
             // Text that does not parse gives the default value.
             decimal d = this._defaultValue;
             /* NET for parsing the number if its in parens, to indicate its negative */
-            bool parensExist = false;
+            bool isNegative = false;
             try
             {
                 /* Remove formatting signs */
@@ -689,7 +689,7 @@ namespace RalleRa
                 /* If we have either (in pairs or a minus sign its negative */
                 if (0 <= text.IndexOf("(") && 0 < text.IndexOf(")") || 0 <= text.IndexOf("-")) 
                 {
-                    parensExist = true;
+                    isNegative = true;
                 }
                 text = text.Replace("(", "");
                 text = text.Replace(")", "");
@@ -697,7 +697,7 @@ namespace RalleRa
                 /* Convert to a decimal */
                 d = decimal.Parse(text);
                 /* Make it negative */
-                if (parensExist) 
+                if (isNegative) 
                 {
                     d = Math.Abs(d) * -1;
                 }

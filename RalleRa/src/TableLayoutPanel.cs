@@ -46,7 +46,7 @@ namespace RalleRa
         Size _originalSize;
         float _columnWidth = 0f;
         float _rowHeight = 0f;
-        float _sfpStretchSize = 9.75f;          // To hold the default size of 9.75f font
+        float _stretchFontSize = 9.75f;          // To hold the default size of 9.75f font
         bool _initializing = false;
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace RalleRa
                 if (RowCount == 0)
                     _rowHeight = _originalSize.Height;
 
-                _sfpStretchSize = CalculateFontSize();
+                _stretchFontSize = CalculateFontSize();
                 
             }
             catch 

@@ -180,7 +180,7 @@ namespace RalleRa {
       this.chkShowIntroduction.TabIndex = 14;
       this.chkShowIntroduction.Text = "Show this introduction window at startup";
       this.chkShowIntroduction.UseVisualStyleBackColor = false;
-      this.chkShowIntroduction.CheckedChanged += new System.EventHandler(this._showIntroduction_CheckedChanged);
+      this.chkShowIntroduction.CheckedChanged += new System.EventHandler(this.chkShowIntroduction_CheckedChanged);
       // 
       // lblPara1
       // 
@@ -231,7 +231,7 @@ namespace RalleRa {
     /// the owner can act on the configuration change. The event is invoked with no null check, so a
     /// handler must be attached before the box is toggled.
     /// </summary>
-    private void _showIntroduction_CheckedChanged(object sender, System.EventArgs e) {
+    private void chkShowIntroduction_CheckedChanged(object sender, System.EventArgs e) {
       Globals.Configuration.IntroductionAtStart = chkShowIntroduction.Checked;
       ModalDialogEvent(this, new BaseControlEventArgs(BaseControlEventArgs.BaseControlStatusType.ConfigurationUpdate));
     }

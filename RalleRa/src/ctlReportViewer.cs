@@ -222,8 +222,8 @@ namespace RalleRa
 		{
 			try
 			{
-				long index = e.Tool.Id;
-				switch( index )
+				long toolId = e.Tool.Id;
+				switch( toolId )
 				{
                     case 334:
                         PrintCurrentPage(sender, e);

@@ -109,7 +109,7 @@ namespace RalleRa.Settings
 			// Names and values are paired by index. Both arrays come back in the same order.
 			string[] names = Enum.GetNames(enumType);
 			Array values = Enum.GetValues(enumType);
-			List<KeyValuePair<string, PictureBoxSizeMode>> item = new List<KeyValuePair<string, PictureBoxSizeMode> >();
+			List<KeyValuePair<string, PictureBoxSizeMode>> items = new List<KeyValuePair<string, PictureBoxSizeMode> >();
 
 			for (int i = 0; i < names.GetLength(0); i++)
 			{
@@ -125,9 +125,9 @@ namespace RalleRa.Settings
 						description = attributes[0].Description;
 				}
 				//Return the text and value in an item as a custom type specified in the KeyValuePair constructor
-				item.Add(new KeyValuePair<string,PictureBoxSizeMode>(description, (PictureBoxSizeMode)values.GetValue(i)));
+				items.Add(new KeyValuePair<string,PictureBoxSizeMode>(description, (PictureBoxSizeMode)values.GetValue(i)));
 			}
-			return item;
+			return items;
 
 		}
 		#endregion
