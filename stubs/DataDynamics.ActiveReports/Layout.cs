@@ -71,12 +71,12 @@ namespace DataDynamics.ActiveReports
 			}
 		}
 
-		private static object Create(XElement e, string element, Type baseType, string resource)
+		private static object Create(XElement e, string elementName, Type baseType, string resource)
 		{
-			string type = (string)e.Attribute("Type");
-			Type t = e.Name.LocalName == element && type != null ? typeof(Layout).Assembly.GetType("DataDynamics.ActiveReports." + type) : null;
+			string typeName = (string)e.Attribute("Type");
+			Type t = e.Name.LocalName == elementName && typeName != null ? typeof(Layout).Assembly.GetType("DataDynamics.ActiveReports." + typeName) : null;
 			if (t == null || t.IsAbstract || !baseType.IsAssignableFrom(t))
-				throw Bad(resource, "unknown " + e.Name.LocalName + " of type '" + type + "'");
+				throw Bad(resource, "unknown " + e.Name.LocalName + " of type '" + typeName + "'");
 			object o = Activator.CreateInstance(t);
 			TextControl text = o as TextControl;
 			foreach (XAttribute a in e.Attributes())
@@ -85,7 +85,7 @@ namespace DataDynamics.ActiveReports
 				if (n == "Type" || (text != null && (n == "FontName" || n == "FontSize" || n == "FontStyle"))) continue;
 				PropertyInfo p = t.GetProperty(n);
 				if (p == null || !p.CanWrite)
-					throw Bad(resource, type + " '" + (string)e.Attribute("Name") + "' has no property " + n);
+					throw Bad(resource, typeName + " '" + (string)e.Attribute("Name") + "' has no property " + n);
 				p.SetValue(o, p.PropertyType == typeof(Color) ? ColorTranslator.FromHtml(a.Value) : TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString(a.Value));
 			}
 			string name = (string)e.Attribute("FontName"), size = (string)e.Attribute("FontSize"), style = (string)e.Attribute("FontStyle");

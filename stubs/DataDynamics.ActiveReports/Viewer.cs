@@ -85,12 +85,12 @@ namespace DataDynamics.ActiveReports.Viewer
 	public class ReportViewer
 	{
 		private readonly Viewer _viewer;
-		private int _page;
+		private int _currentPage;
 		private float _zoom = 1F;
 
 		internal ReportViewer(Viewer viewer) { _viewer = viewer; }
 
-		public int CurrentPage { get { return _page; } set { _page = value; _viewer.ShowPage(true); } }
+		public int CurrentPage { get { return _currentPage; } set { _currentPage = value; _viewer.ShowPage(true); } }
 		public float Zoom { get { return _zoom; } set { _zoom = value; _viewer.ShowPage(false); } }
 		/// <summary>Kept; the stand-in shows one page at a time.</summary>
 		public ViewType ViewType { get; set; }
