@@ -154,7 +154,7 @@ namespace CalcSets
       {
       }
 
-      return path.ToString();
+      return path;
     } // BuildLogDirPath
 
     private static void RemoveOldLogs()

@@ -52,7 +52,7 @@ namespace CalcSets
 			// The chart is drawn to the exact size of the Picture control, so resizing PB in the
 			// layout changes the drawn image. TenYearActive is passed through to the chart
 			// builder.
-			this.PB.Image = (Image)CalcBook.ConvertChartToImage(Globals.LSresults.TaxChartValues.ReportChart(this.PB.Size, Globals.LSresults.TenYearActive));
+			this.PB.Image = CalcBook.ConvertChartToImage(Globals.LSresults.TaxChartValues.ReportChart(this.PB.Size, Globals.LSresults.TenYearActive));
 		}
 
 		public void InitializeReport()

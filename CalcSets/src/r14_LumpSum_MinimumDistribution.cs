@@ -55,7 +55,7 @@ namespace CalcSets
             this.Sections[0].AddBookmark("Minimum Distribution");
             // TenYearActive is passed through to ReportChart, letting the results object choose
             // which series to draw; the conversion returns an object that must be cast to Image.
-            this.PB.Image = (System.Drawing.Image)CalcBook.ConvertChartToImage(Globals.LSresults.AnnualDistributions.ReportChart(this.PB.Size, Globals.LSresults.TenYearActive));
+            this.PB.Image = CalcBook.ConvertChartToImage(Globals.LSresults.AnnualDistributions.ReportChart(this.PB.Size, Globals.LSresults.TenYearActive));
         }
 
         /// <summary>
