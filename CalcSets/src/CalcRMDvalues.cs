@@ -79,7 +79,7 @@ namespace CalcSets
                 // different default birth dates.
                 BirthDate = DateTime.Now.AddYears(-65);
                 // -1 leaves gender unset, outside any real code value.
-                GenderCode = -1;
+                GenderCode = (int)ReferenceData.GenderCode.Unspecified;
                 Name = "";
                 RMDage = 0;
             }

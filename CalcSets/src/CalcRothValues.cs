@@ -57,7 +57,7 @@ namespace CalcSets {
       IRArate = 6d;
       RothRate = 6d;
       TaxableCurrentRateOfReturn = 6d;
-      TaxFilingStatus = 1;
+      TaxFilingStatus = (int)ReferenceData.TaxFilingStatus.Single;
       IndexRateOnTaxBrackets = 2d;
       DeferTax = false;
       IncomeTaxSunsetHappens = false;

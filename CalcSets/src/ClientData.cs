@@ -63,9 +63,9 @@ namespace CalcSets
 			this.Person1 = new Person();	// create blank users
 			// Blank people get fixed gender codes, 0 for Person1 and 1 for Person2, in place of
 			// the Person default of -1.
-			this.Person1.GenderCode = 0;
+			this.Person1.GenderCode = (int)ReferenceData.GenderCode.Male;
 			this.Person2 = new Person();
-			this.Person2.GenderCode = 1;
+			this.Person2.GenderCode = (int)ReferenceData.GenderCode.Female;
             this.CoverName = "";
             this.CoverPageDate = DateTime.Now;
             this.UseAlternateReportDate = false;
@@ -118,7 +118,7 @@ namespace CalcSets
 				BirthDate = System.DateTime.Now.AddYears(-65);
 				HomePhone = "";
 				Email = "";
-				GenderCode = -1;
+				GenderCode = (int)ReferenceData.GenderCode.Unspecified;
 				Address = "";
 				City = "";
 				State = "";
