@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// The report rules the pages rest on, through first-commit report pages.
+	/// The report rules the pages rest on, through one of the program's own report pages.
 	/// </summary>
 	[Collection("Program")]
 	public class ReportEngineTests
