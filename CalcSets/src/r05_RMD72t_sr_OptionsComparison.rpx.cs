@@ -5,7 +5,6 @@ using System.Linq;
 using System.Data.OleDb;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Globals = CalcSets.Globals;
 
 namespace CalcSets
 {

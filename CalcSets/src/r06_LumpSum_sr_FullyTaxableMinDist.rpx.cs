@@ -4,7 +4,6 @@ using System.Linq;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Globals = CalcSets.Globals;
 
 namespace CalcSets
 {

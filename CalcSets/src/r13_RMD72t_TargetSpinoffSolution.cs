@@ -1,5 +1,4 @@
 using DataDynamics.ActiveReports;
-using Globals = CalcSets.Globals;
 
 namespace CalcSets
 {
