@@ -673,19 +673,10 @@ namespace RalleRa
             bool isNegative = false;
             try
             {
-                /* Remove formatting signs */
-                string text = this.Text;
-                if (0 < this._suffix.Length)
-                {
-                    text = text.Replace(this._suffix, "");
-                }
-                if (0 < this._prefix.Length)
-                {
-                    text = text.Replace(this._prefix, "");
-                }
+                /* Remove formatting signs: the thousands separator, prefix and suffix, then $ and % */
+                string text = this.MakeNegativeAndReplaceSuffix(this.Text);
                 text = text.Replace("$", "");
                 text = text.Replace("%", "");
-                text = text.Replace(NumberFormatInfo.CurrentInfo.NumberGroupSeparator, "");
                 /* If we have either (in pairs or a minus sign its negative */
                 if (0 <= text.IndexOf("(") && 0 < text.IndexOf(")") || 0 <= text.IndexOf("-")) 
                 {
