@@ -34,5 +34,21 @@ namespace Tests
 			Assert.Contains("1,210", texts);
 			Assert.Equal(1, page.Document.Pages.Count(p => p.Bookmarks.Contains("Effect on Income")));
 		}
+
+		[Fact]
+		public void TitlePages_LoadTheirLayouts_AndShowTheClientOnTheCover()
+		{
+			Globals.Configuration = new ConfigurationData();
+			Globals.Client = new ClientData();
+			Globals.Client.CoverName = "Pat Client";
+			DataDynamics.ActiveReports.ActiveReport[] pages = { new r00_LumpSum_Title(), new r00_LSVP_Title(), new r00_PD_Title(), new r00_RC_Title(), new r00_RMD72t_RMD_Title(), new r00_RMD72t_72t_Title(), new r00_Inflation_Title() };
+			foreach (DataDynamics.ActiveReports.ActiveReport page in pages)
+			{
+				page.Run();
+				string[] texts = page.Document.Pages.SelectMany(p => p.Items).Select(i => i.Text).ToArray();
+				Assert.Contains("Pat Client", texts);
+				Assert.Equal(1, page.Document.Pages.Count(p => p.Bookmarks.Contains("Cover Page")));
+			}
+		}
 	}
 }
